@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class SeatSel : MonoBehaviour {
+
+	public string mfilename;
+}
